@@ -3,5 +3,5 @@ namespace Boo.Lang.Runtime;
 
 public static class RuntimeServices
 {
-    public static bool ToBool(object value) => value != null && (bool)value;
+    public static bool ToBool(object value) => value is true;
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members the scripts call, on plain objects.
+// Stand-in for the Unity engine: only the members the scripts call.
 global using Vector3 = System.Numerics.Vector3;
 namespace UnityEngine;
 
